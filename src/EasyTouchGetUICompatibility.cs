@@ -1,0 +1,35 @@
+using HutongGames.PlayMaker;
+using UnityEngine;
+
+namespace HutongGames.PlayMaker.Actions
+{
+    /// <summary>
+    /// Reads EasyTouch's UI compatibility flag on the first update; everyFrame keeps the stored
+    /// bool refreshed.
+    /// </summary>
+    [ActionCategory("EasyTouch")]
+	public class EasyTouchGetUICompatibility : FsmStateAction
+	{
+		[Tooltip("Store if UI is compatible.")]
+		public FsmBool storeCompatibility;
+
+		[Tooltip("Do it every frame or once.")]
+		public FsmBool everyFrame;
+
+		public override void OnUpdate()
+		{
+			storeCompatibility.Value = EasyTouch.GetUIComptability();
+			
+			if (!everyFrame.Value)
+			{
+				Finish();
+			}
+		}
+		
+		public override void Reset()
+		{
+			storeCompatibility = null;
+			everyFrame = null;
+		}
+	}
+}
