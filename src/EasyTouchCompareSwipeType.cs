@@ -84,15 +84,20 @@ namespace HutongGames.PlayMaker.Actions
 		}
 
 		/// <summary>
-		/// This clears only the four straight directions. The diagonal, other and unknown events
-		/// keep whatever they held before.
+		/// Clears all ten events.
 		/// </summary>
 		public override void Reset()
 		{
 			upSwipe = null;
+			upLeftSwipe = null;
+			upRightSwipe = null;
 			rightSwipe = null;
 			downSwipe = null;
+			downLeftSwipe = null;
+			downRightSwipe = null;
 			leftSwipe = null;
+			otherSwipe = null;
+			unknownSwipe = null;
 		}
 	}
 }

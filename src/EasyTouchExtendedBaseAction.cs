@@ -89,9 +89,6 @@ namespace HutongGames.PlayMaker.Actions
 
 		}
 		
-		/// <summary>
-		/// storeStartPosition is not cleared here.
-		/// </summary>
 		public override void Reset()
 		{
 			sendEvent = null;
@@ -99,6 +96,7 @@ namespace HutongGames.PlayMaker.Actions
 			storeFingerIndex = null;
 			storeTouchCount = null;
 
+			storeStartPosition = null;
 			storePosition = null;
 			storeActionTime = null;
 			storeDeltaTime = null;

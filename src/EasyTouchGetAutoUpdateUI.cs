@@ -15,7 +15,7 @@ namespace HutongGames.PlayMaker.Actions
 		
 		public override void OnUpdate()
 		{
-			storeAutoUpdateUI.Value = EasyTouch.GetAutoUpdatePickedObject();
+			storeAutoUpdateUI.Value = EasyTouch.GetAutoUpdateUI();
 			
 			if (!everyFrame.Value)
 				Finish();
