@@ -8,16 +8,9 @@ namespace UnityEngine
 	{
 		public void SendMessage(string methodName)
 		{
-			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-			for (System.Type type = GetType(); type != null; type = type.BaseType)
-			{
-				MethodInfo method = type.GetMethod(methodName, flags | BindingFlags.DeclaredOnly, null, System.Type.EmptyTypes, null);
-				if (method != null)
-				{
-					method.Invoke(this, null);
-					return;
-				}
-			}
+			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+			if (method != null)
+				method.Invoke(this, null);
 		}
 	}
 }
