@@ -10,7 +10,7 @@ namespace UnityEngine.EventSystems
 
 		public GameObject currentSelectedGameObject { get; private set; }
 
-		public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
+		public void SetSelectedGameObject(GameObject selected, BaseEventData eventData)
 		{
 			currentSelectedGameObject = selected;
 		}

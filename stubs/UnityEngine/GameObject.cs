@@ -16,7 +16,6 @@ namespace UnityEngine
 		{
 			T component = new T();
 			component.gameObject = this;
-			component.name = name;
 			components.Add(component);
 			return component;
 		}
