@@ -32,8 +32,8 @@ public class SettingsTests
 	};
 
 	/// <summary>
-	/// Each bool setting is set on while all the others are off, and the floats all differ, so a
-	/// getter that reads another setting fails.
+	/// Each bool setting is set on while all the others are off, then off while all the others are on,
+	/// and the floats all differ, so a getter that reads another setting fails.
 	/// </summary>
 	[Fact]
 	public void EachGetterStoresWhatItsSetterWrote()
@@ -42,16 +42,21 @@ public class SettingsTests
 		{
 			foreach (var pair in boolPairs)
 			{
-				foreach (var other in boolPairs)
-					Host.Run(other.set(false));
-				FsmBool stored = new FsmBool();
-				FsmStateAction getter = pair.get(stored);
-				Host.Run(pair.set(true), getter);
-				Assert.True(stored.Value, getter.GetType().Name);
+				foreach (bool value in new[] { true, false })
+				{
+					foreach (var other in boolPairs)
+						Host.Run(other.set(!value));
+					FsmBool stored = new FsmBool { Value = !value };
+					FsmStateAction getter = pair.get(stored);
+					Host.Run(pair.set(value), getter);
+					Assert.True(stored.Value == value, getter.GetType().Name);
+				}
 			}
 		}
 		finally
 		{
+			foreach (var other in boolPairs)
+				Host.Run(other.set(false));
 			Host.Run(new EasyTouchSetEnabled { enabled = true });
 		}
 
