@@ -32,8 +32,8 @@ static class Program
 	}
 
 	/// <summary>
-	/// One state holding an EasyTouchGesture with all its variables bound; the gesture is raised
-	/// on finger 0 with the owner picked.
+	/// One state holding an EasyTouchGesture, its variables bound on entry by the host; the gesture
+	/// is raised on finger 0 with the owner picked.
 	/// </summary>
 	static void RunGesture(EasyTouchGestureType type, Vector2 at)
 	{
@@ -41,9 +41,6 @@ static class Program
 		Fsm fsm = new Fsm(player);
 		EasyTouchGesture action = new EasyTouchGesture { gesture = type, sendEvent = new FsmEvent(type + " received") };
 		FieldInfo[] stores = Array.FindAll(action.GetType().GetFields(), field => field.Name.StartsWith("store"));
-		foreach (FieldInfo store in stores)
-			store.SetValue(action, Activator.CreateInstance(store.FieldType));
-
 		fsm.Enter(action);
 		EasyTouch.Raise("On_" + type, new Gesture { touchCount = 1, startPosition = at, position = at, pickedObject = player });
 		fsm.Update();
